@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ConditionalDateDisplaySample
+{
+    public partial class App : Application
+    {
+    }
+}
